@@ -1,0 +1,14 @@
+using System;
+using Obvifen.RENVATEC.Entities.Common;
+using Obvifen.RENVATEC.Entities.SystemSettings;
+
+namespace Obvifen.RENVATEC.Entities.PointsBank
+{
+    [Serializable]
+    public class TransactionSearchOptions
+    {
+        public TransactionSearchCriteria searchCriteria { get; set; }
+
+        public ParticipantIdentity participantIdentity { get; set; }
+    }
+}

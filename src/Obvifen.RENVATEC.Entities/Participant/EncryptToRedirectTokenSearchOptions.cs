@@ -1,0 +1,10 @@
+namespace Obvifen.RENVATEC.Entities.Participant
+{
+    using System;
+
+    [Serializable]
+    public class EncryptToRedirectTokenSearchOptions
+    {
+        public MiniTokenParameters redirectTokenParameters { get; set; }
+    }
+}

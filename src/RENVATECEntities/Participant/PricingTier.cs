@@ -1,0 +1,33 @@
+namespace Obvifen.RENVATEC.Entities.Participant
+{
+	using System.Runtime.Serialization;
+	
+	
+	[DataContract]
+	public class PricingTier
+	{
+        [DataMember]
+		public float dollarsPerPointConversionRate { get; set; }
+
+        [DataMember]
+		public float dollarsTierBegin { get; set; }
+
+        [DataMember]
+		public float dollarsTierEnd { get; set; }
+
+        [DataMember]
+		public float fixedPoints { get; set; }
+
+        [DataMember]
+		public float minimumPoints { get; set; }
+
+        [DataMember]
+		public float maximumPoints { get; set; }
+
+        [DataMember]
+		public float pointsRoundingFactor { get; set; }
+
+		[DataMember]
+		public string tierType { get; set; }
+	}
+}

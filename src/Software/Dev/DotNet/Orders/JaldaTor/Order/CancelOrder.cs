@@ -1,0 +1,62 @@
+using System.Runtime.Serialization;
+using System.Collections.ObjectModel;
+using System;
+using Obvifen.RENVATEC.Entities.Common;
+
+
+namespace Obvifen.RENVATEC.Entities.Order
+{
+    [Serializable]
+    [DataContract(Namespace = "https://orders.example/2012/12", Name = "CancelOrder")]
+    public class CancelOrder
+    {
+        private string _obvifenOrderNumber;
+        private string _clientOrderNumber;
+        private UniqueClientIdentifier _uniqueClientIdentifier;
+        private string _participantID;
+        private Collection<NameValueParameter> _orderParms;
+        private CancelOrderLine _cancelOrderLine;
+
+        /// <summary>
+        ///The MARS-generated identifier for an order.
+        ///<page/>
+        /// </summary>
+        [DataMember()]
+        public string obvifenOrderNumber { set { _obvifenOrderNumber = value; } get { return _obvifenOrderNumber; } }
+
+        /// <summary>
+        ///The client-defined identifier for an order.
+        ///<page/>
+        /// </summary>
+        [DataMember()]
+        public string clientOrderNumber { set { _clientOrderNumber = value; } get { return _clientOrderNumber; } }
+
+        /// <summary>
+        ///The client identifier used to help uniquely identify a participant.
+        ///<page/>
+        /// </summary>
+        [DataMember()]
+        public UniqueClientIdentifier uniqueClientIdentifier { set { _uniqueClientIdentifier = value; } get { return _uniqueClientIdentifier; } }
+
+        /// <summary>
+        ///The unique identifier of an individual.
+        ///<page/>
+        /// </summary>
+        [DataMember()]
+        public string participantID { set { _participantID = value; } get { return _participantID; } }
+
+        /// <summary>
+        ///Any additional information that should be passed to the call in a name-value pair format that is not already 
+        ///in the operation signature.<page/>
+        /// </summary>
+        [DataMember()]
+        public Collection<NameValueParameter> parms { set { _orderParms = value; } get { return _orderParms; } }
+
+        /// <summary>
+        ///Order line details for cancel
+        ///<page/>
+        /// </summary>
+        [DataMember()]
+        public CancelOrderLine cancelOrderLine { set { _cancelOrderLine = value; } get { return _cancelOrderLine; } }
+    }
+}
