@@ -42,7 +42,7 @@ namespace Obvifen.RENVATEC.Entities.SingleUseCode
     public class SingleUseCodeParticipant
     {
         [DataMember(EmitDefaultValue = false)]
-        public Participant participant { get; set; }
+        public PointsBank.Participant participant { get; set; }
 
         [DataMember]
         public SingleUseCode singleUseCode { get; set; }

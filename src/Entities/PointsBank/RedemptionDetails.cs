@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using Obvifen.RENVATEC.Entities.Common;
-using Obvifen.RENVATEC.Entities.SystemSettings;
 
 namespace Obvifen.RENVATEC.Entities.PointsBank
 {

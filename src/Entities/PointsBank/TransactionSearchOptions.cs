@@ -1,6 +1,5 @@
 using System;
 using Obvifen.RENVATEC.Entities.Common;
-using Obvifen.RENVATEC.Entities.SystemSettings;
 
 namespace Obvifen.RENVATEC.Entities.PointsBank
 {
