@@ -128,7 +128,11 @@ namespace Obvifen.RENVATEC.Entities.Tests
             var options = new OrderLinePricingSearchOptions
             {
                 participantConfigurationToken = "PCT-1",
-                pricingOptions = new Collection<CustomParameter> { new CustomParameter { parameterName = "currency", parameterValue = "USD" } },
+                pricingOptions = new Collection<CustomParameter>
+                {
+                    new CustomParameter { parameterName = "currency", parameterValue = "USD" },
+                    new CustomParameter { parameterName = "rush", parameterValue = "N" }
+                },
                 shipToGroups = new Collection<ShipToGroup>
                 {
                     new ShipToGroup { inventoryOrderItems = new Collection<BaseOrderItem> { OrderItem("CAT-1"), OrderItem("CAT-2") } },
