@@ -266,6 +266,7 @@ namespace Obvifen.RENVATEC.Entities.Tests
             var written = Write(options.searchCriteria);
             Assert.Equal(N(Rewards, "TransactionSearchCriteria"), written.Name);
             Assert.Equal("Specified", written.Element(N(Rewards, "transactionRange")).Value);
+            Assert.Equal(TransactionRange.Specified, Read<TransactionSearchCriteria>(written.ToString()).transactionRange);
             Assert.Equal("2026-06-30", Write(extended.searchCriteria).Element(N(Rewards, "endDate")).Value);
 
             var result = new TransactionSearchResult
