@@ -77,7 +77,7 @@ namespace Obvifen.RENVATEC.Entities.Tests
                         <orderErrorSummary><s:paymentError>false</s:paymentError></orderErrorSummary>
                         <orderStatusInfo>
                           <o:orderStatusDetail>
-                            <obvifenOrderNumber>M-1</obvifenOrderNumber>
+                            <obvifenOrderNumber>M-1</obvifenOrderNumber><orderEnteredDate>2026-05-01</orderEnteredDate><orderEnteredTime>08:00</orderEnteredTime>
                             <orderPaymentDetails>
                               <o:OrderPaymentDetail><o:payment><r:paymentPointAmount>3000</r:paymentPointAmount></o:payment><o:paymentLineNumber>1</o:paymentLineNumber></o:OrderPaymentDetail>
                               <o:OrderPaymentDetail><o:payment><r:paymentPointAmount>1000</r:paymentPointAmount></o:payment><o:paymentLineNumber>2</o:paymentLineNumber></o:OrderPaymentDetail>
@@ -106,6 +106,7 @@ namespace Obvifen.RENVATEC.Entities.Tests
             Assert.False(response.orderErrorSummary.paymentError);
             var detail = response.orderStatusInfo.orderStatusDetail;
             Assert.Equal("SUBMITTED", detail.orderStatus);
+            Assert.Equal("08:00", detail.orderEnteredTime);
             Assert.Equal(new[] { "3000", "1000" }, detail.orderPaymentDetails.Select(p => p.payment.paymentPointAmount));
             Assert.Equal("2", detail.orderPaymentDetails[1].paymentLineNumber);
             Assert.Equal("4000", detail.paymentSummary.standardPaymentTotalPointAmount);

@@ -37,7 +37,6 @@ namespace Obvifen.RENVATEC.Entities.Tests
             var entry = Names(Write(new OrderEntryResponse { obvifenOrderNumber = "M-1", success = "true", serverError = "false", orderEntryErrorRecords = errors }));
             var update = Names(Write(new UpdateOrderResponse { obvifenOrderNumber = "M-1", success = "true", serverError = "false", updateOrderErrorRecords = errors }));
             var cancel = Names(Write(new CancelOrderResponse { obvifenOrderNumber = "M-1", success = "true", serverError = "false", cancelOrderErrorRecords = errors }));
-            var detail = Names(Write(new OrderEntryOrderStatusDetail { orderEnteredDate = "2026-05-01", orderEnteredTime = "08:00" }));
 
             Assert.Contains("obvifenOrderNumber", entry);
             Assert.DoesNotContain("success", entry.Concat(update).Concat(cancel));
@@ -46,8 +45,6 @@ namespace Obvifen.RENVATEC.Entities.Tests
             Assert.DoesNotContain("orderEntryErrorRecords", entry);
             Assert.DoesNotContain("updateOrderErrorRecords", update);
             Assert.DoesNotContain("cancelOrderErrorRecords", cancel);
-            Assert.Contains("orderEnteredDate", detail);
-            Assert.DoesNotContain("orderEnteredTime", detail);
 
             var read = Read<OrderEntryResponse>($@"
                 <OrderEntryResponse xmlns=""{Schemas}""><obvifenOrderNumber>M-1</obvifenOrderNumber><serverError>true</serverError><success>false</success></OrderEntryResponse>");

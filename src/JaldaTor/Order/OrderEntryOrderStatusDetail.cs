@@ -87,7 +87,7 @@ namespace Obvifen.RENVATEC.Entities.Order
             }
         }
 
-        [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string orderEnteredTime {
             get {
                 return this.orderEnteredTimeField;
