@@ -47,9 +47,9 @@ namespace Obvifen.RENVATEC.Entities.Catalog
 		private String m_svThumbNailImage;
 		private String m_svProductDetailImage;
 		private Collection<ItemFeedAttribute> m_hItemFeedAttribute;
-		private double? m_iItemLength;
-		private double? m_iItemWidth;
-		private double? m_iItemHeight;
+		private double? m_rItemLength;
+		private double? m_rItemWidth;
+		private double? m_rItemHeight;
 		private String m_svModelNumber;
 		#endregion
 
@@ -295,22 +295,22 @@ namespace Obvifen.RENVATEC.Entities.Catalog
 		[DataMember]
 		public double? itemLength
 		{
-			get { return m_iItemLength; }
-			set { m_iItemLength = value; }
+			get { return m_rItemLength; }
+			set { m_rItemLength = value; }
 		}
 
 		[DataMember]
 		public double? itemWidth
 		{
-			get { return m_iItemWidth; }
-			set { m_iItemWidth = value; }
+			get { return m_rItemWidth; }
+			set { m_rItemWidth = value; }
 		}
 
 		[DataMember]
 		public double? itemHeight
 		{
-			get { return m_iItemHeight; }
-			set { m_iItemHeight = value; }
+			get { return m_rItemHeight; }
+			set { m_rItemHeight = value; }
 		}
 
 		[DataMember]

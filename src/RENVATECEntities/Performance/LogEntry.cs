@@ -11,7 +11,7 @@ namespace Obvifen.RENVATEC.Entities.Performance
     {
         #region <データメンバ>
 
-        private string _CilentName;
+        private string _ClientName;
             
         private Guid _EventId;
         private string _Message;
@@ -28,8 +28,8 @@ namespace Obvifen.RENVATEC.Entities.Performance
         [DataMember]
         public string ClientName
         {
-            get { return this._CilentName; }
-            set { this._CilentName = value; }
+            get { return this._ClientName; }
+            set { this._ClientName = value; }
         }
 
         [DataMember]
